@@ -19,6 +19,7 @@ namespace MaxRepeat
         public static int max;
         public static int imax;
         public static bool Initialized;
+        public static OneBasedIntArray a;
         public static void Main() {
             InitializeModule();
             EnsureArrayCreated(
@@ -86,6 +87,9 @@ namespace MaxRepeat
 
     
     public sealed partial class OneBasedIntArray : IEnumerable, IEnumerable<Int32>{
+        public const Int32 UpperIndex = 1000;
+        public Int32[] NullBasedArray;
+        
         private void InitIndexerProperties() {
         }
         
