@@ -79,9 +79,8 @@ namespace MaxRepeat
             }
             
             PABCSystem.PABCSystem.Writeln((object) a.NullBasedArray[imax - 1]);
-            // This message prints whenever imax is still 1, which also happens when the first
-            // element really is the most frequent. With 5 5 1, it prints 5 and then the message.
-            if (imax == 1) PABCSystem.PABCSystem.Writeln((object) "В массиве нет максималльного числа");
+            // max still 1 means that no number repeats.
+            if (max == 1) PABCSystem.PABCSystem.Writeln((object) "В массиве нет максималльного числа");
         }
     }
 

@@ -22,6 +22,13 @@ namespace MaxRepeat.Tests
         }
 
         [Fact]
+        public void MessageOnlyWhenNoNumberRepeats() {
+            Assert.Equal("5\n", Run("3\n5 5 1\n"));
+            Assert.Equal("3\n", Run("4\n3 2 3 2\n"));
+            Assert.Equal("4\nВ массиве нет максималльного числа\n", Run("3\n4 7 9\n"));
+        }
+
+        [Fact]
         public void CloneIsASeparateEqualCopy() {
             var original = new OneBasedIntArray();
             original.NullBasedArray[0] = 7;
