@@ -51,10 +51,10 @@ namespace MaxRepeat
             PABCSystem.PABCSystem.Read(ref Length);
             int __upper_bound__ = Length;
             for (CurrentIndex = 1; CurrentIndex <= __upper_bound__; CurrentIndex += 1) {
-                // Reads go into NullBasedArray at CurrentIndex - 1, so the one-based loop fills
+                // Reads go into ZeroBasedArray at CurrentIndex - 1, so the one-based loop fills
                 // slots 0 to Length - 1. Length must not exceed UpperIndex, or the write goes out
                 // of range.
-                PABCSystem.PABCSystem.Read(ref a.NullBasedArray[CurrentIndex - 1]);
+                PABCSystem.PABCSystem.Read(ref a.ZeroBasedArray[CurrentIndex - 1]);
             }
             
             // The search starts as if position 1 held a count of 1, so a later element must occur
@@ -68,7 +68,7 @@ namespace MaxRepeat
                 // Counting starts at CurrentIndex, not 1, so an element only counts its copies at
                 // or after itself. The first copy of a value therefore holds the largest count.
                 for (InnerIndex = CurrentIndex; InnerIndex <= __inner_bound__; InnerIndex += 1) {
-                    if (a.NullBasedArray[CurrentIndex - 1] == a.NullBasedArray[InnerIndex - 1]) count = count + 1;
+                    if (a.ZeroBasedArray[CurrentIndex - 1] == a.ZeroBasedArray[InnerIndex - 1]) count = count + 1;
                 }
                 
                 // The comparison is strict, so on a tie the earliest position keeps the lead. With
@@ -78,7 +78,7 @@ namespace MaxRepeat
                 }
             }
             
-            PABCSystem.PABCSystem.Writeln((object) a.NullBasedArray[imax - 1]);
+            PABCSystem.PABCSystem.Writeln((object) a.ZeroBasedArray[imax - 1]);
             // max still 1 means that no number repeats.
             if (max == 1) PABCSystem.PABCSystem.Writeln((object) "В массиве нет максималльного числа");
         }
@@ -87,34 +87,34 @@ namespace MaxRepeat
     
     public sealed partial class OneBasedIntArray : IEnumerable, IEnumerable<Int32>{
         public const Int32 UpperIndex = 1000;
-        public Int32[] NullBasedArray;
+        public Int32[] ZeroBasedArray;
         
         private void InitIndexerProperties() {
         }
         
-        public OneBasedIntArray() { NullBasedArray = new Int32[UpperIndex]; }
+        public OneBasedIntArray() { ZeroBasedArray = new Int32[UpperIndex]; }
         
         public OneBasedIntArray  Clone()
         {
             OneBasedIntArray   clonedArray = new OneBasedIntArray  ();
-            Array.Copy(NullBasedArray, clonedArray.NullBasedArray, UpperIndex);
+            Array.Copy(ZeroBasedArray, clonedArray.ZeroBasedArray, UpperIndex);
             
             return clonedArray;
         }
         [IndexerName("index")] internal Int32 this[Int32 param]
         {
-            get { return NullBasedArray[param-1]; }
-            set { NullBasedArray[param-1] = value; }
+            get { return ZeroBasedArray[param-1]; }
+            set { ZeroBasedArray[param-1] = value; }
         }
         
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return NullBasedArray.GetEnumerator();
+            return ZeroBasedArray.GetEnumerator();
         }
         
         public IEnumerator<Int32> GetEnumerator()
         {
-            return ((IEnumerable<Int32>)NullBasedArray).GetEnumerator();
+            return ((IEnumerable<Int32>)ZeroBasedArray).GetEnumerator();
             
         }
                 
@@ -126,14 +126,14 @@ namespace MaxRepeat
         public static Boolean operator== (OneBasedIntArray  a, OneBasedIntArray  b)
         {
             for (Int32 i=0; i<UpperIndex; i++)
-                if (a.NullBasedArray[i] != b.NullBasedArray[i]) return false;
+                if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return false;
             return true;
         }
         
         public static Boolean operator!= (OneBasedIntArray  a, OneBasedIntArray  b)
         {
             for (Int32 i=0; i<UpperIndex; i++)
-                if (a.NullBasedArray[i] != b.NullBasedArray[i]) return true;
+                if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return true;
             return false;
         }
         

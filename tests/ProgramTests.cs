@@ -31,13 +31,13 @@ namespace MaxRepeat.Tests
         [Fact]
         public void CloneIsASeparateEqualCopy() {
             var original = new OneBasedIntArray();
-            original.NullBasedArray[0] = 7;
+            original.ZeroBasedArray[0] = 7;
             var copy = original.Clone();
             Assert.True(copy == original);
             Assert.Equal<int>(original, copy);
-            copy.NullBasedArray[OneBasedIntArray.UpperIndex - 1] = 1;
+            copy.ZeroBasedArray[OneBasedIntArray.UpperIndex - 1] = 1;
             Assert.True(copy != original);
-            Assert.Equal(0, original.NullBasedArray[OneBasedIntArray.UpperIndex - 1]);
+            Assert.Equal(0, original.ZeroBasedArray[OneBasedIntArray.UpperIndex - 1]);
         }
     }
 }
