@@ -49,8 +49,7 @@ namespace MaxRepeat
         
         public static void PrintMostFrequent() {
             PABCSystem.PABCSystem.Read(ref Length);
-            int __upper_bound__ = Length;
-            for (CurrentIndex = 1; CurrentIndex <= __upper_bound__; CurrentIndex += 1) {
+            for (CurrentIndex = 1; CurrentIndex <= Length; CurrentIndex += 1) {
                 // Reads go into ZeroBasedArray at CurrentIndex - 1, so the one-based loop fills
                 // slots 0 to Length - 1. Length must not exceed UpperIndex, or the write goes out
                 // of range.
@@ -61,13 +60,11 @@ namespace MaxRepeat
             // at least twice from its own position onward to replace it.
             max = 1;
             imax = 1;
-            var __stop__ = Length;
-            for (CurrentIndex = 1; CurrentIndex <= __stop__; CurrentIndex += 1) {
+            for (CurrentIndex = 1; CurrentIndex <= Length; CurrentIndex += 1) {
                 count = 0;
-                var __inner_bound__ = Length;
                 // Counting starts at CurrentIndex, not 1, so an element only counts its copies at
                 // or after itself. The first copy of a value therefore holds the largest count.
-                for (InnerIndex = CurrentIndex; InnerIndex <= __inner_bound__; InnerIndex += 1) {
+                for (InnerIndex = CurrentIndex; InnerIndex <= Length; InnerIndex += 1) {
                     if (a.ZeroBasedArray[CurrentIndex - 1] == a.ZeroBasedArray[InnerIndex - 1]) count = count + 1;
                 }
                 
