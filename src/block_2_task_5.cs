@@ -75,9 +75,9 @@ namespace MaxRepeat
                 }
             }
             
-            PABCSystem.PABCSystem.Writeln((object) a.ZeroBasedArray[imax - 1]);
+            PABCSystem.PABCSystem.Writeln(a.ZeroBasedArray[imax - 1]);
             // max still 1 means that no number repeats.
-            if (max == 1) PABCSystem.PABCSystem.Writeln((object) "В массиве нет максималльного числа");
+            if (max == 1) PABCSystem.PABCSystem.Writeln("В массиве нет максималльного числа");
         }
     }
 
